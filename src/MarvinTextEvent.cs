@@ -1,0 +1,33 @@
+/// <summary>
+/// Events Marvin can comment on; MarvinTextEvents.CATEGORIES lists them in this order.
+/// </summary>
+public enum MarvinTextEvent {
+    LevelStarted,
+    LevelCompleted,
+    FaceDown,
+    ToolTaken,
+    ToolGiven,
+    ToolPutOnShelf,
+    ElevatorUsed,
+    MovingPlatformUsed,
+    ButtonActivated,
+    ButtonActivatedWithTool,
+    ButtonDeactivated,
+    TeleportingTool,
+    TeleportingMarvin,
+    TeleportDeactivated,
+    GapFilled,
+    Move,
+    TriedMoveIntoWall,
+    NearEdge,
+    TriedJumpOffTheEdge,
+    FirstIdle,
+    RepeatedIdle,
+    ConveyingTool,
+    ConveyingMarvin,
+    ShreddingTool,
+    ToolConstructed,
+    ToolColorConversionStarted,
+    ToolColorConversionFinished,
+    FallingVolatile,
+}

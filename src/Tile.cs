@@ -1,0 +1,7 @@
+public class Tile {
+	public enum SupportedActivity {
+		Input,
+		Output,
+		Any,
+	}
+}

@@ -1,0 +1,6 @@
+public enum TileDirection {
+	Left,
+	Top,
+	Right,
+	Bottom,
+}

@@ -1,0 +1,8 @@
+public enum ToolDirection {
+	Left,
+	Top,
+	Right,
+	Bottom,
+	Above,
+	Below,
+}
